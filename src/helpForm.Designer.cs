@@ -9,10 +9,10 @@ namespace MDB._005 {
         private Button btnClose;
 
         private void InitializeComponent() {
-            editDBMakerDatabaseForm_Design();
+            helpForm_Design();
         }
 
-        private void editDBMakerDatabaseForm_Design() {
+        private void helpForm_Design() {
             // Settings that need no connection to the CS code
             ComponentResourceManager res = new ComponentResourceManager( typeof( helpForm ) );
             helpTextBox = new RichTextBox();
