@@ -68,4 +68,4 @@ namespace MDB._005 {
         } // End of design
 
     }
-} // End of the namespaceMDB
+} // End of the namespace MDB
