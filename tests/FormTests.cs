@@ -14,7 +14,7 @@ namespace MDB._005.Tests {
         static void WhileOpen<T>( System.Action open, System.Action<T> found ) where T : Form {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += ( s, e ) => {
-                T form = Application.OpenForms.Cast<Form>().ToList().OfType<T>().FirstOrDefault();
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault();
                 if ( form == null ) return;
                 timer.Stop();
                 found( form );
